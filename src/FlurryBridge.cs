@@ -26,8 +26,7 @@ namespace MireRen
             // dictionary throws.
             List<Parameter> flurryParams = new List<Parameter>();
             foreach (string key in aEventParameters.Keys) {
-                Parameter p = new Parameter(key, aEventParameters[key]);
-                flurryParams.Add(p);
+                flurryParams.Add(new Parameter(key, aEventParameters[key]));
             }
             FlurryWin8SDK.Api.LogEvent(aEventName, flurryParams);
         }
